@@ -1,10 +1,23 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "FK_Course_Department", "Department", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(SchoolService.Department), "Course", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SchoolService.Course))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "FK_OnlineCourse_Course", "Course", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(SchoolService.Course), "OnlineCourse", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SchoolService.OnlineCourse))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "FK_OnsiteCourse_Course", "Course", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(SchoolService.Course), "OnsiteCourse", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SchoolService.OnsiteCourse))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "FK_StudentGrade_Course", "Course", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(SchoolService.Course), "StudentGrade", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SchoolService.StudentGrade))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "CourseInstructor", "Course", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SchoolService.Course), "Person", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SchoolService.Person))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "FK_OfficeAssignment_Person", "Person", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(SchoolService.Person), "OfficeAssignment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SchoolService.OfficeAssignment))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SchoolModel", "FK_StudentGrade_Person", "Person", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(SchoolService.Person), "StudentGrade", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SchoolService.StudentGrade))]
+
+#endregion
+
 namespace SchoolService
 {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -1030,6 +1043,210 @@ namespace SchoolService
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Course>("SchoolModel.FK_OnsiteCourse_Course", "Course", value);
+                }
+            }
+        }
+
+        #endregion
+
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="SchoolModel", Name="Person")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Person : EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new Person object.
+        /// </summary>
+        /// <param name="personID">Initial value of the PersonID property.</param>
+        /// <param name="lastName">Initial value of the LastName property.</param>
+        /// <param name="firstName">Initial value of the FirstName property.</param>
+        public static Person CreatePerson(global::System.Int32 personID, global::System.String lastName, global::System.String firstName)
+        {
+            Person person = new Person();
+            person.PersonID = personID;
+            person.LastName = lastName;
+            person.FirstName = firstName;
+            return person;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 PersonID
+        {
+            get
+            {
+                return _PersonID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("PersonID");
+                _PersonID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("PersonID");
+            }
+        }
+        private global::System.Int32 _PersonID;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String LastName
+        {
+            get
+            {
+                return _LastName;
+            }
+            set
+            {
+                this.ReportPropertyChanging("LastName");
+                _LastName = StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("LastName");
+            }
+        }
+        private global::System.String _LastName;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String FirstName
+        {
+            get
+            {
+                return _FirstName;
+            }
+            set
+            {
+                this.ReportPropertyChanging("FirstName");
+                _FirstName = StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("FirstName");
+            }
+        }
+        private global::System.String _FirstName;
+
+        #endregion
+
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="SchoolModel", Name="StudentGrade")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class StudentGrade : EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new StudentGrade object.
+        /// </summary>
+        /// <param name="studentGradeID">Initial value of the StudentGradeID property.</param>
+        public static StudentGrade CreateStudentGrade(global::System.Int32 studentGradeID)
+        {
+            StudentGrade studentGrade = new StudentGrade();
+            studentGrade.StudentGradeID = studentGradeID;
+            return studentGrade;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 StudentGradeID
+        {
+            get
+            {
+                return _StudentGradeID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("StudentGradeID");
+                _StudentGradeID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("StudentGradeID");
+            }
+        }
+        private global::System.Int32 _StudentGradeID;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Decimal> Grade
+        {
+            get
+            {
+                return _Grade;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Grade");
+                _Grade = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Grade");
+            }
+        }
+        private Nullable<global::System.Decimal> _Grade;
+
+        #endregion
+
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SchoolModel", "FK_StudentGrade_Person", "Person")]
+        public Person Person
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("SchoolModel.FK_StudentGrade_Person", "Person").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("SchoolModel.FK_StudentGrade_Person", "Person").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Person> PersonReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("SchoolModel.FK_StudentGrade_Person", "Person");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Person>("SchoolModel.FK_StudentGrade_Person", "Person", value);
                 }
             }
         }

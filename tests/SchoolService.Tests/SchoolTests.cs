@@ -1,5 +1,6 @@
 using System;
 using System.Data.Common;
+using System.Data.Entity.Core;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.SQLite;
 using System.IO;
@@ -28,7 +29,7 @@ public class SchoolTests
         return "metadata=res://*/Model.csdl|res://*/Model.ssdl|res://*/Model.msl;provider=System.Data.SQLite.EF6;provider connection string=\"Data Source=" + file + "\"";
     }
 
-    static string NewDatabase() => NewDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"));
+    static string NewDatabase() => NewDatabase(Guid.NewGuid() + ".db");
 
     // One row in each of the seven sets, related as a school relates them.
     static string Seed()
@@ -138,5 +139,13 @@ public class SchoolTests
             var names = context.Person.Where(p => p.LastName == "Brown").OrderBy(p => p.FirstName).Select(p => p.FirstName);
             Assert.Equal(new[] { "Adam", "Zoe" }, names.ToArray());
         }
+    }
+
+    [Fact]
+    public void RefusesToSaveACourseWithoutItsDepartment()
+    {
+        using var context = new SchoolEntities(NewDatabase());
+        context.AddToCourse(Course.CreateCourse(10, "Optics", 3));
+        Assert.Contains("FK_Course_Department", Assert.Throws<UpdateException>(() => context.SaveChanges()).Message);
     }
 }
